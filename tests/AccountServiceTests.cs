@@ -6,7 +6,8 @@ using System.Web.Services.Protocols;
 using Solredex.CC.AppStaticHelper.WebServices;
 using Xunit;
 
-// Each test calls as its own account where it changes friends or groups, so the tests don't depend on each other.
+// A test that changes friends or groups calls as an account of its own, or checks only what it made, so that the
+// tests don't depend on each other.
 [Collection("stand-in")]
 public class AccountServiceTests
 {
